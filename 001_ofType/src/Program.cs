@@ -9,14 +9,14 @@ namespace ofType
     {
         static void Main(string[] args)
         {
-            ArrayList fruits = new ArrayList();
-            fruits.Add(2);
-            fruits.Add(4);
-            fruits.Add(6);
-            fruits.Add(8);
+            ArrayList values = new ArrayList();
+            values.Add(2);
+            values.Add(4);
+            values.Add(6);
+            values.Add(8);
             // The string "9" is not a boxed int, so OfType skips it; prints 2, 4, 6, 8.
-            fruits.Add("9");
-            IEnumerable<int> query = fruits.OfType<int>();
+            values.Add("9");
+            IEnumerable<int> query = values.OfType<int>();
 
             foreach(var i in query)
             {
